@@ -47,7 +47,7 @@ namespace WindowsApp5
         
         public void CheckUpdates()
         {
-           System.Net.HttpWebRequest Request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("https://updates.example/updatenum.txt");
+           System.Net.HttpWebRequest Request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "updatenum.txt");
           System.Net.HttpWebResponse Resp = (System.Net.HttpWebResponse)Request.GetResponse();
             System.IO.StreamReader sr = new System.IO.StreamReader(Resp.GetResponseStream());
           string SRR = sr.ReadToEnd();
@@ -60,7 +60,7 @@ namespace WindowsApp5
             else
              {
                 Microsoft.VisualBasic.Interaction.MsgBox("There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!");
-                WCLient.DownloadFileAsync(new Uri("https://updates.example/HubAutoUpdater.exe"), DirectoryPath + "\\HubAutoUpdater.exe");
+                WCLient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "\\HubAutoUpdater.exe");
                Timer1.Start();
                 }
             }
