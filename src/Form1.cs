@@ -60,7 +60,7 @@ namespace WindowsApp5
             else
              {
                 Microsoft.VisualBasic.Interaction.MsgBox("There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!");
-                WCLient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "\\HubAutoUpdater.exe");
+                WCLient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "/HubAutoUpdater.exe");
                Timer1.Start();
                 }
             }
@@ -156,7 +156,7 @@ namespace WindowsApp5
         private void Timer1_Tick(object sender, EventArgs e)
         {
             Microsoft.VisualBasic.Interaction.MsgBox("Update should be done by now! The application will close and an uptater will open!");
-           System.Diagnostics.Process.Start(DirectoryPath + "\\HubAutoUpdater.exe");
+           System.Diagnostics.Process.Start(DirectoryPath + "/HubAutoUpdater.exe");
             Application.Exit();
         }
 

@@ -12,6 +12,12 @@ namespace WindowsApp5
     // Runs the hub as it starts, against the stand-in update server and the stand-ins in its Games folder.
     public class HubTests
     {
+        // Each test starts the hub anew in this one process, and each start leaves its update check's answer open.
+        public HubTests()
+        {
+            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
+        }
+
         // Runs Act with a timer beside it that notes each form opened meanwhile ("title: text") and closes it.
         private static List<string> Seen(Action Act)
         {
@@ -44,6 +50,94 @@ namespace WindowsApp5
         public void StartOpensTheMainWindowWithNoUpdate()
         {
             Assert.Equal(new[] { "Project Hub: " }, Seen(My.MyApplication.Main));
+        }
+
+        [Fact]
+        public void AnotherVersionServedDownloadsAndStartsTheUpdater()
+        {
+            string Served = "../../../../stubs/updates/updatenum.txt";
+            string Latest = File.ReadAllText(Served);
+            File.Delete("HubAutoUpdater.exe");
+            File.Delete("stand-ins.log");
+            File.WriteAllText(Served, "1.0.0.2");
+            List<string> Noted;
+            try
+            {
+                var Hub = new Form1();
+                Noted = Seen(() => { Hub.CheckUpdates(); Application.Run(); });
+            }
+            finally
+            {
+                File.WriteAllText(Served, Latest);
+            }
+            Assert.Equal(new[] { ": There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!", ": Update should be done by now! The application will close and an uptater will open!" }, Noted);
+            Assert.True(File.Exists("HubAutoUpdater.exe"));
+            AssertStarted("HubAutoUpdater.exe");
+        }
+
+        [Fact]
+        public void MainWindowButtonsShowTheirMessages()
+        {
+            var Hub = new Form1();
+            Hub.Show();
+            var Noted = Seen(() =>
+            {
+                Hub.CSharpLanguage.PerformClick();
+                Hub.CplusplusLanGuage.PerformClick();
+                Hub.LuaLanguage.PerformClick();
+                Hub.UpdateLog.PerformClick();
+            });
+            Hub.Close();
+            Assert.Equal(new[] { ": Sorry, there are currently no avalible games for C#!", ": Sorry, there are currently no avalible games for C++!", ": Sorry, there are currently no avalible games for LUA!", "Update Log: Version 1.0.0.1\r\n\r\nThe Auto Updater is officially Complete!" }, Noted);
+        }
+
+        [Fact]
+        public void VBShowsTheVisualBasicWindowWhileItLivesThenANewOne()
+        {
+            var Hub = new Form1();
+            Hub.Show();
+            Hub.VBLanguage.PerformClick();
+            Hub.VBLanguage.PerformClick();
+            var First = Assert.Single(Application.OpenForms.OfType<VisualBasic>());
+            Assert.True(First.Visible);
+            First.Close();
+            Hub.VBLanguage.PerformClick();
+            var Second = Assert.Single(Application.OpenForms.OfType<VisualBasic>());
+            Assert.NotSame(First, Second);
+            Assert.True(Second.Visible);
+            Second.Close();
+            Hub.Close();
+        }
+
+        [Fact]
+        public void CategoriesShowTheirLaunchButtons()
+        {
+            var Window = My.MyProject.Forms.VisualBasic;
+            Window.Show();
+            Func<string> Shown = () => string.Join(", ", new[] { Window.CM, Window.RG, Window.SC, Window.BTS, Window.V666, Window.Dice, Window.RN }.Where(Launch => Launch.Visible).Select(Launch => Launch.Text));
+            Window.TypeGame.PerformClick();
+            Assert.Equal("Cursor Maze, Race Game, SpeedClick", Shown());
+            Window.TypeMeme.PerformClick();
+            Assert.Equal("Burn T Series!, virus666(new)", Shown());
+            Window.TypeUtility.PerformClick();
+            Assert.Equal("Dice Roll, Random Number", Shown());
+            Window.TypeAll.PerformClick();
+            Assert.Equal("Cursor Maze, Race Game, SpeedClick, Burn T Series!, virus666(new), Dice Roll, Random Number", Shown());
+            Window.Close();
+        }
+
+        [Fact]
+        public void LaunchButtonsStartTheirPrograms()
+        {
+            File.Delete("stand-ins.log");
+            var Window = My.MyProject.Forms.VisualBasic;
+            Window.Show();
+            Window.TypeAll.PerformClick();
+            Window.CM.PerformClick();
+            Window.V666.PerformClick();
+            Window.Close();
+            AssertStarted("CursorMaze.exe");
+            AssertStarted("virus666.exe");
         }
     }
 }
