@@ -36,11 +36,17 @@ namespace WindowsApp5
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            if (System.IO.Directory.Exists("Games"))
+            if (System.IO.Directory.Exists(Application.StartupPath + "/Games"))
             {
                 working = true;
             }
-            CheckUpdates();
+            try
+            {
+                CheckUpdates();
+            }
+            catch (System.Net.WebException)
+            {
+            }
 
             }
 
@@ -51,17 +57,18 @@ namespace WindowsApp5
           System.Net.HttpWebResponse Resp = (System.Net.HttpWebResponse)Request.GetResponse();
             System.IO.StreamReader sr = new System.IO.StreamReader(Resp.GetResponseStream());
           string SRR = sr.ReadToEnd();
+            sr.Close();
             string CurVersion = Application.ProductVersion;
 
-            if (SRR.Contains(CurVersion))
+            if (SRR.Trim() == CurVersion)
             {
                 ;
             }
             else
              {
                 Microsoft.VisualBasic.Interaction.MsgBox("There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!");
+                WCLient.DownloadFileCompleted += (sender, e) => Timer1.Start();
                 WCLient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "/HubAutoUpdater.exe");
-               Timer1.Start();
                 }
             }
 
@@ -155,6 +162,7 @@ namespace WindowsApp5
         }
         private void Timer1_Tick(object sender, EventArgs e)
         {
+            Timer1.Stop();
             Microsoft.VisualBasic.Interaction.MsgBox("Update should be done by now! The application will close and an uptater will open!");
            System.Diagnostics.Process.Start(DirectoryPath + "/HubAutoUpdater.exe");
             Application.Exit();

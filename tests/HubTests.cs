@@ -12,12 +12,6 @@ namespace WindowsApp5
     // Runs the hub as it starts, against the stand-in update server and the stand-ins in its Games folder.
     public class HubTests
     {
-        // Each test starts the hub anew in this one process, and each start leaves its update check's answer open.
-        public HubTests()
-        {
-            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
-        }
-
         // Runs Act with a timer beside it that notes each form opened meanwhile ("title: text") and closes it.
         private static List<string> Seen(Action Act)
         {
@@ -47,9 +41,19 @@ namespace WindowsApp5
         }
 
         [Fact]
-        public void StartOpensTheMainWindowWithNoUpdate()
+        public void StartOpensTheMainWindowWithNoUpdateOrNoAnswer()
         {
             Assert.Equal(new[] { "Project Hub: " }, Seen(My.MyApplication.Main));
+            string Served = "../../../../stubs/updates/updatenum.txt";
+            File.Move(Served, Served + ".away");
+            try
+            {
+                Assert.Equal(new[] { "Project Hub: " }, Seen(My.MyApplication.Main));
+            }
+            finally
+            {
+                File.Move(Served + ".away", Served);
+            }
         }
 
         [Fact]
@@ -61,16 +65,18 @@ namespace WindowsApp5
             File.Delete("stand-ins.log");
             File.WriteAllText(Served, "1.0.0.2");
             List<string> Noted;
+            bool WaitedForDownload = false;
             try
             {
                 var Hub = new Form1();
-                Noted = Seen(() => { Hub.CheckUpdates(); Application.Run(); });
+                Noted = Seen(() => { Hub.CheckUpdates(); WaitedForDownload = !Hub.Timer1.Enabled; Application.Run(); });
             }
             finally
             {
                 File.WriteAllText(Served, Latest);
             }
             Assert.Equal(new[] { ": There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!", ": Update should be done by now! The application will close and an uptater will open!" }, Noted);
+            Assert.True(WaitedForDownload);
             Assert.True(File.Exists("HubAutoUpdater.exe"));
             AssertStarted("HubAutoUpdater.exe");
         }
