@@ -16,6 +16,7 @@ namespace WindowsApp5
             Load += new EventHandler(Form1_Load);
             working = false;
             WCLient = new System.Net.WebClient();
+            WCLient.DownloadFileCompleted += (sender, e) => Timer1.Start();
             DirectoryPath = My.MyProject.Application.Info.DirectoryPath;
             tool = DirectoryPath + "\\HubAutoUpdater.exe";
 
@@ -67,7 +68,6 @@ namespace WindowsApp5
             else
              {
                 Microsoft.VisualBasic.Interaction.MsgBox("There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!");
-                WCLient.DownloadFileCompleted += (sender, e) => Timer1.Start();
                 WCLient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "/HubAutoUpdater.exe");
                 }
             }
