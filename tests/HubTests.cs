@@ -12,6 +12,9 @@ namespace WindowsApp5
     // Runs the hub as it starts, against the stand-in update server and the stand-ins in its Games folder.
     public class HubTests
     {
+        // The version file the stand-in update server serves.
+        private const string Served = "../../../../stubs/updates/updatenum.txt";
+
         // Runs Act with a timer beside it that notes each form opened meanwhile ("title: text") and closes it.
         private static List<string> Seen(Action Act)
         {
@@ -44,7 +47,6 @@ namespace WindowsApp5
         public void StartOpensTheMainWindowWithNoUpdateOrNoAnswer()
         {
             Assert.Equal(new[] { "Project Hub: " }, Seen(My.MyApplication.Main));
-            string Served = "../../../../stubs/updates/updatenum.txt";
             File.Move(Served, Served + ".away");
             try
             {
@@ -59,7 +61,6 @@ namespace WindowsApp5
         [Fact]
         public void AnotherVersionServedDownloadsAndStartsTheUpdater()
         {
-            string Served = "../../../../stubs/updates/updatenum.txt";
             string Latest = File.ReadAllText(Served);
             File.Delete("HubAutoUpdater.exe");
             File.Delete("stand-ins.log");
