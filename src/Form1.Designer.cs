@@ -6,7 +6,7 @@ namespace WindowsApp5
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label _Label1;
 		private System.Windows.Forms.Button _VBLanguage;
-		private System.Windows.Forms.Button _CplusplusLanGuage;
+		private System.Windows.Forms.Button _CplusplusLanguage;
 		private System.Windows.Forms.Button _LuaLanguage;
 		private System.Windows.Forms.Button _CSharpLanguage;
 		private System.Windows.Forms.Label _Label2;
@@ -34,7 +34,7 @@ namespace WindowsApp5
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.Label1 = new System.Windows.Forms.Label();
 			this.VBLanguage = new System.Windows.Forms.Button();
-			this.CplusplusLanGuage = new System.Windows.Forms.Button();
+			this.CplusplusLanguage = new System.Windows.Forms.Button();
 			this.LuaLanguage = new System.Windows.Forms.Button();
 			this.CSharpLanguage = new System.Windows.Forms.Button();
 			this.Label2 = new System.Windows.Forms.Label();
@@ -68,19 +68,19 @@ namespace WindowsApp5
 			this.VBLanguage.Text = "VB";
 			this.VBLanguage.UseVisualStyleBackColor = false;
 			// 
-			// CplusplusLanGuage
+			// CplusplusLanguage
 			// 
-			this.CplusplusLanGuage.AutoSize = true;
-			this.CplusplusLanGuage.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.CplusplusLanGuage.BackgroundImage = global::WindowsApp5.My.Resources.Resources._256x256bb;
-			this.CplusplusLanGuage.Font = new System.Drawing.Font("MV Boli", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.CplusplusLanGuage.ForeColor = System.Drawing.Color.Fuchsia;
-			this.CplusplusLanGuage.Location = new System.Drawing.Point(185, 222);
-			this.CplusplusLanGuage.Name = "CplusplusLanGuage";
-			this.CplusplusLanGuage.Size = new System.Drawing.Size(51, 31);
-			this.CplusplusLanGuage.TabIndex = 5;
-			this.CplusplusLanGuage.Text = "C++";
-			this.CplusplusLanGuage.UseVisualStyleBackColor = false;
+			this.CplusplusLanguage.AutoSize = true;
+			this.CplusplusLanguage.BackColor = System.Drawing.SystemColors.ControlDarkDark;
+			this.CplusplusLanguage.BackgroundImage = global::WindowsApp5.My.Resources.Resources._256x256bb;
+			this.CplusplusLanguage.Font = new System.Drawing.Font("MV Boli", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.CplusplusLanguage.ForeColor = System.Drawing.Color.Fuchsia;
+			this.CplusplusLanguage.Location = new System.Drawing.Point(185, 222);
+			this.CplusplusLanguage.Name = "CplusplusLanguage";
+			this.CplusplusLanguage.Size = new System.Drawing.Size(51, 31);
+			this.CplusplusLanguage.TabIndex = 5;
+			this.CplusplusLanguage.Text = "C++";
+			this.CplusplusLanguage.UseVisualStyleBackColor = false;
 			// 
 			// LuaLanguage
 			// 
@@ -150,7 +150,7 @@ namespace WindowsApp5
 			this.Controls.Add(this.Label2);
 			this.Controls.Add(this.CSharpLanguage);
 			this.Controls.Add(this.LuaLanguage);
-			this.Controls.Add(this.CplusplusLanGuage);
+			this.Controls.Add(this.CplusplusLanguage);
 			this.Controls.Add(this.VBLanguage);
 			this.Controls.Add(this.Label1);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -181,17 +181,17 @@ namespace WindowsApp5
 			}
 		}
 
-		internal virtual System.Windows.Forms.Button CplusplusLanGuage
+		internal virtual System.Windows.Forms.Button CplusplusLanguage
 		{
-			get { return _CplusplusLanGuage; }
+			get { return _CplusplusLanguage; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				if (_CplusplusLanGuage != null)
-					_CplusplusLanGuage.Click -= CplusplusLanGuage_Click;
-				_CplusplusLanGuage = value;
-				if (_CplusplusLanGuage != null)
-					_CplusplusLanGuage.Click += CplusplusLanGuage_Click;
+				if (_CplusplusLanguage != null)
+					_CplusplusLanguage.Click -= CplusplusLanguage_Click;
+				_CplusplusLanguage = value;
+				if (_CplusplusLanguage != null)
+					_CplusplusLanguage.Click += CplusplusLanguage_Click;
 			}
 		}
 

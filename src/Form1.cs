@@ -144,7 +144,7 @@ namespace WindowsApp5
       
         }
 
-        private void CplusplusLanGuage_Click(object sender, EventArgs e)
+        private void CplusplusLanguage_Click(object sender, EventArgs e)
         {
             Microsoft.VisualBasic.Interaction.MsgBox("Sorry, there are currently no avalible games for C++!");
         }

@@ -90,7 +90,7 @@ namespace WindowsApp5
             var Noted = Seen(() =>
             {
                 Hub.CSharpLanguage.PerformClick();
-                Hub.CplusplusLanGuage.PerformClick();
+                Hub.CplusplusLanguage.PerformClick();
                 Hub.LuaLanguage.PerformClick();
                 Hub.UpdateLog.PerformClick();
             });
