@@ -7,7 +7,7 @@ namespace WindowsApp5
     public partial class Form1 : Form
     {
         private bool working;
-        private System.Net.WebClient WCLient;
+        private System.Net.WebClient WClient;
         private string DirectoryPath;
         private string tool;
 
@@ -15,8 +15,8 @@ namespace WindowsApp5
         {
             Load += new EventHandler(Form1_Load);
             working = false;
-            WCLient = new System.Net.WebClient();
-            WCLient.DownloadFileCompleted += (sender, e) => Timer1.Start();
+            WClient = new System.Net.WebClient();
+            WClient.DownloadFileCompleted += (sender, e) => Timer1.Start();
             DirectoryPath = My.MyProject.Application.Info.DirectoryPath;
             tool = DirectoryPath + "\\HubAutoUpdater.exe";
 
@@ -68,7 +68,7 @@ namespace WindowsApp5
             else
              {
                 Microsoft.VisualBasic.Interaction.MsgBox("There is a new update! The Downloader will be downloaded in 5 seconds! Get Hype!!");
-                WCLient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "/HubAutoUpdater.exe");
+                WClient.DownloadFileAsync(new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "HubAutoUpdater.exe"), DirectoryPath + "/HubAutoUpdater.exe");
                 }
             }
 
