@@ -57,11 +57,11 @@ namespace WindowsApp5
            System.Net.HttpWebRequest Request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "updatenum.txt");
           System.Net.HttpWebResponse Resp = (System.Net.HttpWebResponse)Request.GetResponse();
             System.IO.StreamReader sr = new System.IO.StreamReader(Resp.GetResponseStream());
-          string SRR = sr.ReadToEnd();
+          string ServerVersion = sr.ReadToEnd();
             sr.Close();
             string CurVersion = Application.ProductVersion;
 
-            if (SRR.Trim() == CurVersion)
+            if (ServerVersion.Trim() == CurVersion)
             {
                 ;
             }
