@@ -42,7 +42,7 @@ namespace WindowsApp5
 
         public VisualBasic()
         {
-            Load += Form1_Load;
+            Load += VisualBasic_Load;
             working = true;
             InitializeComponent();
         }
@@ -588,9 +588,9 @@ namespace WindowsApp5
                 }
         }
         
-        // Handles Form1.Load
+        // Handles VisualBasic.Load
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void VisualBasic_Load(object sender, EventArgs e)
         {
            
         }
