@@ -84,7 +84,7 @@ namespace WindowsApp5
             // 
             ClassText.AutoSize = true;
             ClassText.BackColor = System.Drawing.Color.Transparent;
-            ClassText.Font = new System.Drawing.Font("MV Boli", 9.75f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, (byte)(0));
+            ClassText.Font = new System.Drawing.Font("MV Boli", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
             ClassText.ForeColor = System.Drawing.Color.Red;
             ClassText.Location = new System.Drawing.Point(7, 139);
             ClassText.Name = "ClassText";
@@ -97,7 +97,7 @@ namespace WindowsApp5
             TypeGame.AutoSize = true;
             TypeGame.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             TypeGame.BackgroundImage = WindowsApp5.My.Resources.Resources._256x256bb;
-            TypeGame.Font = new System.Drawing.Font("MV Boli", 12f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, (byte)(0));
+            TypeGame.Font = new System.Drawing.Font("MV Boli", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
             TypeGame.ForeColor = System.Drawing.Color.Red;
             TypeGame.Location = new System.Drawing.Point(94, 135);
             TypeGame.Name = "TypeGame";
@@ -111,7 +111,7 @@ namespace WindowsApp5
             TypeAll.AutoSize = true;
             TypeAll.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             TypeAll.BackgroundImage = WindowsApp5.My.Resources.Resources._256x256bb;
-            TypeAll.Font = new System.Drawing.Font("MV Boli", 12f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, (byte)(0));
+            TypeAll.Font = new System.Drawing.Font("MV Boli", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
             TypeAll.ForeColor = System.Drawing.Color.Red;
             TypeAll.Location = new System.Drawing.Point(328, 135);
             TypeAll.Name = "TypeAll";
@@ -125,7 +125,7 @@ namespace WindowsApp5
             TypeMeme.AutoSize = true;
             TypeMeme.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             TypeMeme.BackgroundImage = WindowsApp5.My.Resources.Resources._256x256bb;
-            TypeMeme.Font = new System.Drawing.Font("MV Boli", 12f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, (byte)(0));
+            TypeMeme.Font = new System.Drawing.Font("MV Boli", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
             TypeMeme.ForeColor = System.Drawing.Color.Red;
             TypeMeme.Location = new System.Drawing.Point(169, 135);
             TypeMeme.Name = "TypeMeme";
@@ -139,7 +139,7 @@ namespace WindowsApp5
             TypeUtility.AutoSize = true;
             TypeUtility.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             TypeUtility.BackgroundImage = WindowsApp5.My.Resources.Resources._256x256bb;
-            TypeUtility.Font = new System.Drawing.Font("MV Boli", 12f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, (byte)(0));
+            TypeUtility.Font = new System.Drawing.Font("MV Boli", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
             TypeUtility.ForeColor = System.Drawing.Color.Red;
             TypeUtility.Location = new System.Drawing.Point(248, 135);
             TypeUtility.Name = "TypeUtility";
@@ -236,7 +236,7 @@ namespace WindowsApp5
             // 
             Label1.AutoSize = true;
             Label1.BackColor = System.Drawing.Color.Transparent;
-            Label1.Font = new System.Drawing.Font("Nirmala UI", 25f, (System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic), System.Drawing.GraphicsUnit.Point, (byte)(0));
+            Label1.Font = new System.Drawing.Font("Nirmala UI", 25f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, (byte)(0));
             Label1.ForeColor = System.Drawing.Color.Red;
             Label1.Location = new System.Drawing.Point(49, 9);
             Label1.Name = "Label1";
